@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public partial class PlaneController : MonoBehaviour
+{
+    private int listJug = 9;
+    private int distJug = -5;
+    // Start is called before the first frame update
+    void Start()
+    {
+        for(i =1; i <= listJug; i++)
+        {
+            Instantiate(Jug, new Vector3(distJug, 0, 0), Quaternion.identity);
+            distJug += 25;
+        }
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}
