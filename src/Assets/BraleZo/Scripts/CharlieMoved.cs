@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class CharlieMoved : MonoBehaviour
 {
+    public Rigidbody rb;
+    private Animator anim;
+    private bool CanJump;
+    private float x, y;
     public float SpeedMov = 1;
     public float JumpForce = 1;
     // Start is called before the first frame update
@@ -38,5 +42,13 @@ public partial class CharlieMoved : MonoBehaviour
     {
         anim.SetBool("Grounded", false);
         anim.SetBool("jump", false);
+    }
+    private void OnTriggerStay(Collider other)
+    {
+        CanJump = true;
+    }
+    private void OnTriggerExit(Collider other)
+    {
+        CanJump = false;
     }
 }

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlaneController : MonoBehaviour
 {
+    public GameObject Jug;
+    private int i;
     private int listJug = 9;
     private int distJug = -5;
     // Start is called before the first frame update

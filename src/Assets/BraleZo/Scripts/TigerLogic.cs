@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class TigerLogic : MonoBehaviour
 {
+    public Rigidbody rb;
+    private bool CanJump;
+    private float x, y;
     public float SpeedMov = 1;
     public float JumpForce = 1;
     public int life = 4;
