@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CharlieMoved : MonoBehaviour
+public class CharlieMoved : MonoBehaviour
 {
     public Rigidbody rb;
     private Animator anim;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class PlaneController : MonoBehaviour
+public class PlaneController : MonoBehaviour
 {
     public GameObject Jug;
     private int i;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class TigerLogic : MonoBehaviour
+public class TigerLogic : MonoBehaviour
 {
     public Rigidbody rb;
     private bool CanJump;
