@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class JumpTiger : MonoBehaviour
+public class TigerJump : MonoBehaviour
 {
     // Start is called before the first frame update
     void Start()
